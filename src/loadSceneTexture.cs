@@ -3,6 +3,10 @@ using UnityEngine;
 
 [Serializable]
 public partial class loadSceneTexture : MonoBehaviour {
+    public Texture text1, text2, backgroundBlack, backgroundText;
+    public string scene;
+    private bool click;
+
     public loadSceneTexture() {
     }
 
