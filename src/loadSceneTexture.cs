@@ -24,8 +24,7 @@ public partial class loadSceneTexture : MonoBehaviour {
     public virtual void OnGUI() {
         // The overlay is drawn every GUI pass only after a click, until the loaded scene replaces
         // this object.
-        var expected = true;
-        if (click == expected)
+        if (click)
         {
             GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), backgroundBlack, ScaleMode.StretchToFill, true, 1.0F);
             // Box is a quarter of the screen wide and a sixth high, offset by half its size to
